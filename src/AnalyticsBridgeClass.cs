@@ -32,7 +32,7 @@ namespace SplashBridge
         /// </summary>
         public unsafe void setupAnalyticsCS([MarshalAs(UnmanagedType.U1)] bool analyticsEnabled, char* setupFields)
         {
-
+            m_analyticsManager.setupAnalytics(analyticsEnabled, setupFields);
         }
 
     }
